@@ -1,0 +1,25 @@
+using System;
+using System.Windows.Forms;
+using WindowsFormsApplication1.Properties;
+
+namespace WindowsFormsApplication1
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            if (Settings.Default.CheckForUpdates)
+                new UpdatesForm().ShowDialog(this);
+        }
+
+        private void lnkUpdates_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            new UpdatesForm().ShowDialog(this);
+        }
+    }
+}
