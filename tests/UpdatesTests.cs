@@ -23,7 +23,7 @@ namespace WindowsFormsApplication1.Tests
             Settings.Default.Save();
         }
 
-        // Starts the program as Program.Main does, with the update setting as given.
+        // Runs Program.Main, the entry point, with the update setting as given.
         static void Start(bool checkForUpdates)
         {
             Settings.Default.CheckForUpdates = checkForUpdates;
