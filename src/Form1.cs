@@ -14,12 +14,14 @@ namespace WindowsFormsApplication1
         private void Form1_Shown(object sender, EventArgs e)
         {
             if (Settings.Default.CheckForUpdates)
-                new UpdatesForm().ShowDialog(this);
+                using (UpdatesForm updates = new UpdatesForm())
+                    updates.ShowDialog(this);
         }
 
         private void lnkUpdates_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            new UpdatesForm().ShowDialog(this);
+            using (UpdatesForm updates = new UpdatesForm())
+                updates.ShowDialog(this);
         }
     }
 }

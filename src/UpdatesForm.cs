@@ -69,6 +69,7 @@ namespace WindowsFormsApplication1
             // returns.
             Hide();
             frm.ShowDialog(Owner);
+            frm.Dispose();
             Close();
         }
     }
